@@ -15,7 +15,7 @@ namespace StudentData
                     int StudentNumber, Age;
                     string data;
                     //ANSWERS + INPUTS
-                    string UserName;
+                    string Answer;
 
                     //NAME YOURSELF
                     Console.Write("Enter your name: ");
@@ -36,10 +36,10 @@ namespace StudentData
 
                     //REPEAT
                     Console.Write("Continue? [Y] or [N]: ");
-                    UserName = Console.ReadLine();
-                    if (string.Equals(UserName, "y", StringComparison.OrdinalIgnoreCase))
+                    Answer = Console.ReadLine();
+                    if (string.Equals(Answer, "y", StringComparison.OrdinalIgnoreCase))
                     {
-                        UserName.ToUpper();
+                        Answer.ToUpper();
                         continue;
                     }
                     else
